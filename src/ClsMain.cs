@@ -48,8 +48,9 @@ namespace ToriGet
             Directory.CreateDirectory(Application.StartupPath + @"\res");
             foreach (string sName in new[] { "bgmm", "bgms", "choice", "hit", "miss", "select" })
             {
-                File.WriteAllBytes(Application.StartupPath + @"\res\" + sName, (byte[])Resources.ResourceManager.GetObject(sName));
-                MciExec("open", @"\res\" + sName);
+                string sFile = @"\res\" + sName;
+                File.WriteAllBytes(Application.StartupPath + sFile, (byte[])Resources.ResourceManager.GetObject(sName));
+                MciExec("open", sFile);
             }
 
             oUclEntry.InitializeShow();
