@@ -86,9 +86,9 @@ namespace ToriGet
         string ConvertResults(int[] iResults)
         {
             // tsResult and tsResultEn must keep the same count and order, because both are read by
-            // the same index. In item 6, {0} is the pair count and {1} is the winner label.
-            string[] tsResult = { "てん。", "リバースした？", "すごい！", "もうちょい！", "ザンネン…", "ひきわけ！", "{0}ペアとった{1}のかち！", "そんなあなたに贈る言葉は、", "…戻るには画面をダブルクリック。" };
-            string[] tsResultEn = { "point. ", "Did you reverse?", "Wow!", "A little more!", "Too bad...", "Draw!", "Got {0} pairs. {1} win.", "I give the following words.", "...Double-click this window to return." };
+            // the same index. In item 6, {0} is the pair count and {1} is the winner label (item 9 or 10).
+            string[] tsResult = { "てん。", "リバースした？", "すごい！", "もうちょい！", "ザンネン…", "ひきわけ！", "{0}ペアとった{1}のかち！", "そんなあなたに贈る言葉は、", "…戻るには画面をダブルクリック。", "ひとりめ", "ふたりめ" };
+            string[] tsResultEn = { "point. ", "Did you reverse?", "Wow!", "A little more!", "Too bad...", "Draw!", "Got {0} pairs. {1} win.", "I give the following words.", "...Double-click this window to return.", "Player 1", "Player 2" };
 
             string[] tsQuotes = { "覆水盆に返らず", "後は野となれ山となれ", "毒食らわば皿まで", "肉を切らせて骨を断つ", "時は金なり", "焼け石に水", "虎穴虎子", "塞翁が馬", "果報は寝て待て", "頭と尻尾はくれてやれ", "見切り千両", "人の行く裏に道あり花の山", "麦わら帽子は冬に買え", "名物に旨い物なし", "風が吹けば桶屋が儲かる", "玉石混淆", "一攫千金", "濡れ手で粟", "左団扇で暮らす", "人を呪わば穴二つ", "氏より育ち", "無沙汰は無事の便り", "逃がした魚は大きい" };
             // The two quote lists differ in length. The random index uses the length of whichever
@@ -150,12 +150,12 @@ namespace ToriGet
                 else if (iResults[1] < iResults[2])
                 {
                     //item2（後手）の勝利
-                    sMessage = sMessage + string.Format(sResult[6], iResults[2], "ふたりめ");
+                    sMessage = sMessage + string.Format(sResult[6], iResults[2], sResult[10]);
                 }
                 else if (iResults[1] > iResults[2])
                 {
                     //item1（先手）の勝利
-                    sMessage = sMessage + string.Format(sResult[6], iResults[1], "ひとりめ");
+                    sMessage = sMessage + string.Format(sResult[6], iResults[1], sResult[9]);
                 }
             }
 

@@ -233,7 +233,7 @@ namespace ToriGet.Tests
         [InlineData("ja-JP", new[] { 100, 7, 5, 2 }, "7ペアとったひとりめのかち！")]
         [InlineData("ja-JP", new[] { 100, 5, 7, 2 }, "7ペアとったふたりめのかち！")]
         [InlineData("ja-JP", new[] { 100, 6, 6, 2 }, "ひきわけ！")]
-        [InlineData("en-US", new[] { 100, 5, 7, 2 }, "Got 7 pairs. ふたりめ win.")]
+        [InlineData("en-US", new[] { 100, 5, 7, 2 }, "Got 7 pairs. Player 2 win.")]
         [InlineData("en-US", new[] { 100, 6, 6, 2 }, "Draw!")]
         public void Results_ScoreBandsAndWinner(string sCulture, int[] iResults, string sFirstLine)
         {
