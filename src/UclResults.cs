@@ -186,7 +186,7 @@ namespace ToriGet
             // paint.
             for (int ii = 0; ii < sMessage.Length; ii++)
             {
-                LblMessage.Text = sMessage.Substring(0, ii + 1).ToString();
+                LblMessage.Text = sMessage.Substring(0, ii + 1);
 
                 Thread.Sleep(50);
                 LblMessage.Refresh();
