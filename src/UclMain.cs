@@ -322,7 +322,7 @@ namespace ToriGet
             Refresh();                     // 画面更新
 
             // A pair counts as matched when both cards carry the same value from _oCard._iAry.
-            if (_iHeldValue[0].ToString() == _iHeldValue[1].ToString())
+            if (_iHeldValue[0] == _iHeldValue[1])
             {
                 if (SelectHit()) // 正解
                 {
