@@ -163,7 +163,7 @@ namespace ToriGet
             {
                 // Every child's Name must be at least 7 characters long, or Substring throws.
                 // "PctPlayer1" passes the length rule and fails the match.
-                if (_oObj.Name.Substring(0, 7) == C_PCTCARD) // カードの場合
+                if (_oObj.Name.Substring(0, C_PCTCARD.Length) == C_PCTCARD) // カードの場合
                 {
                     _oObj.BackgroundImage = Properties.Resources.yama; // カードの裏面を表示
                     _oObj.Enabled = false;                             // クリックを使用不可にする
@@ -180,7 +180,7 @@ namespace ToriGet
             // drawn. No card can be picked while the dealing animation is running.
             foreach (PictureBox _oObj in Controls)
             {
-                if (_oObj.Name.Substring(0, 7) == C_PCTCARD) // カードの場合
+                if (_oObj.Name.Substring(0, C_PCTCARD.Length) == C_PCTCARD) // カードの場合
                 {
                     _oObj.Enabled = true;  // クリックを使用可能にする
                 }
@@ -193,7 +193,7 @@ namespace ToriGet
         private void FlipCard(PictureBox oTarget)
         {
             // パラメータを名前から抽出
-            int _iKeys = int.Parse(oTarget.Name.Substring(7, 2)) - 1;
+            int _iKeys = int.Parse(oTarget.Name.Substring(C_PCTCARD.Length, 2)) - 1;
 
             // _iHeldCount has already been incremented, so it is 1 or 2 here, which maps to slot 0
             // or 1.
